@@ -1,4 +1,4 @@
-namespace PSIGContracts
+namespace PSIGContracts.GEST
 {
     using System;
     using System.Runtime.Serialization;
