@@ -202,14 +202,13 @@ namespace PSIGContracts
     public class DatoArticuloAlternativoProyeccion : DatoArticuloProyeccion
     {
         /// <summary>
-        /// The constructor sets the inherited Codigobarras flag, which the base constructor has
-        /// already set to the same value. The CodigosBarra flag is not assigned, so it stays false
-        /// even when the argument is true.
+        /// The base constructor sets the inherited flags; this one sets CodigosBarra to the same
+        /// value.
         /// </summary>
         public DatoArticuloAlternativoProyeccion(bool p_valoresCargados) :
             base(p_valoresCargados)
         {
-           Codigobarras = p_valoresCargados; 
+           CodigosBarra = p_valoresCargados; 
         }
 
         [DataMember]
@@ -223,8 +222,7 @@ namespace PSIGContracts
     public class DatoArticuloProyeccion
     {
        /// <summary>
-       /// Sets every flag to the argument and builds a FotoProyeccion with the same value.
-       /// ListaVinculos is not assigned, so it stays false even when the argument is true. Imagen
+       /// Sets every flag to the argument and builds a FotoProyeccion with the same value. Imagen
        /// is never null after construction.
        /// </summary>
        public DatoArticuloProyeccion(bool p_valoresCargados)
@@ -252,6 +250,7 @@ namespace PSIGContracts
             Fechavto = p_valoresCargados;
             Texto = p_valoresCargados;
             ListaAtributos = p_valoresCargados;
+            ListaVinculos = p_valoresCargados;
         }
         
         /// <summary>

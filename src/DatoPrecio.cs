@@ -46,8 +46,7 @@ namespace PSIGContracts
     public class DatoArticuloPrecioActualAntProyeccion
     {
         /// <summary>
-        /// Sets six flags from one value. PrecioAnterior and Emite are not assigned here and stay
-        /// false until set explicitly.
+        /// Sets all eight flags from one value.
         /// </summary>
         public DatoArticuloPrecioActualAntProyeccion(bool pValoresCargados)
         {
@@ -57,6 +56,8 @@ namespace PSIGContracts
             this.Precio = pValoresCargados;
             this.Fecha = pValoresCargados;
             this.Unidad = pValoresCargados;
+            this.PrecioAnterior = pValoresCargados;
+            this.Emite = pValoresCargados;
         }
 
         [DataMember]
@@ -77,9 +78,6 @@ namespace PSIGContracts
         [DataMember]
         public bool Unidad { get; set; }
 
-        /// <summary>
-        /// Default false unless set after construction.
-        /// </summary>
         [DataMember]
         public bool PrecioAnterior { get; set; }
 
