@@ -44,6 +44,39 @@ namespace PSIGContracts.Tests
             Assert.Equal("CodigosBarra", Wire.Names(xml).Last());
         }
 
+        [Theory]
+        [InlineData(typeof(DatoArticuloProyeccion))]
+        [InlineData(typeof(DatoArticuloAlternativoProyeccion))]
+        [InlineData(typeof(DatoArticuloNullProyeccion))]
+        [InlineData(typeof(DatoCodigoProyeccion))]
+        [InlineData(typeof(DatoArticuloPrecioProyeccion))]
+        [InlineData(typeof(DatoArticuloPrecioActualAntProyeccion))]
+        [InlineData(typeof(DatoFamiliaProyeccion))]
+        [InlineData(typeof(DatoHorarioProyeccion))]
+        [InlineData(typeof(DatoEscalDtProyeccion))]
+        public void ProyeccionesDeCampos(Type tipo)
+        {
+            foreach (var valor in new[] { true, false })
+            {
+                var proyeccion = Activator.CreateInstance(tipo, new object[] { valor });
+
+                var copy = Wire.RoundTrip(proyeccion);
+
+                Assert.All(Flags(proyeccion), flag => Assert.Equal(valor, flag));
+                Assert.Equal(Flags(proyeccion), Flags(copy));
+            }
+        }
+
+        /// <summary>
+        /// Every bool flag of a projection, with those of a nested projection such as Imagen.
+        /// </summary>
+        private static IEnumerable<bool> Flags(object proyeccion)
+        {
+            return proyeccion.GetType().GetProperties().SelectMany(p => p.PropertyType == typeof(bool)
+                ? new[] { (bool)p.GetValue(proyeccion) }
+                : Flags(p.GetValue(proyeccion)));
+        }
+
         [Fact]
         public void VariantesQueOmitenNulos()
         {
