@@ -67,8 +67,7 @@ namespace PSIGContracts.Tests
         }
 
         [Theory]
-        [InlineData(typeof(FormaDePago), "FormaPago,Tipo,Descripcion,DescripcionTipo,Fecha")]
-        [InlineData(typeof(FormaDePago), "Documentar,PrimeraCuota,PrimeraCuotaDescripcion,DiaSemana,Texto")]
+        [InlineData(typeof(FormaDePago), "FormaPago,Tipo,Descripcion,DescripcionTipo,Fecha,Documentar,PrimeraCuota,PrimeraCuotaDescripcion,DiaSemana,Texto")]
         [InlineData(typeof(DepositoArticuloSaldo), "Deposito,Articulo,FechaUltMov,Saldo")]
         [InlineData(typeof(DatoStockFisicoRango), "Estado,Articulo,Deposito,Desde,Hasta")]
         [InlineData(typeof(DatoTipoVariedad), "Variedad,Descripcion,Partidas")]
