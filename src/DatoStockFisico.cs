@@ -244,6 +244,7 @@ namespace PSIGContracts
     /// <summary>
     /// Clase para el método consultarStockFisicoCodigos 
     /// </summary>
+    [DataContract(Namespace = "http://www.zallenix.com.uy/psig5.4/entidades")]
     public class DatoStockFisicoListaArticulo : DatoStockFisicoBaseListaArticulo
     {
         /// <summary>
@@ -252,8 +253,7 @@ namespace PSIGContracts
         private DateTime m_fecha;
 
         /// <summary>
-        /// This class lacks a DataContract attribute and inherits from one that also lacks it, so
-        /// this member order is not applied.
+        /// Order 3 places Fecha after the base members Estado, Articulos and Deposito.
         /// </summary>
         [DataMember(Order = 3)]
         public DateTime Fecha

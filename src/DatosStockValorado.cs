@@ -29,6 +29,7 @@ namespace PSIGContracts
     /// Adds a single date to the base filter. Fecha is a non-nullable DateTime, so an unset value
     /// travels as DateTime.MinValue.
     /// </summary>
+    [DataContract(Namespace = "http://www.zallenix.com.uy/psig5.4/entidades")]
     public class DatoStockValorado : DatoStockValoradoBase
     {
         private DateTime m_fecha;
@@ -44,6 +45,7 @@ namespace PSIGContracts
     /// <summary>
     /// Same filter as the base, but over a period given by Desde and Hasta.
     /// </summary>
+    [DataContract(Namespace = "http://www.zallenix.com.uy/psig5.4/entidades")]
     public class DatoStockValoradoRango : DatoStockValoradoBase
     {
         private DateTime m_desde;

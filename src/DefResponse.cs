@@ -71,10 +71,7 @@ namespace PSIGContracts
         public List<DepositoSaldo> ResponseValue { get; set; }
     }
 
-    /// <summary>
-    /// Unlike its siblings this type carries no DataContract attribute, so its members serialize
-    /// under the default contract name and namespace rather than the entidades namespace.
-    /// </summary>
+    [DataContract(Namespace="http://www.zallenix.com.uy/psig/entidades")]
     public class ResponseDepositoArticuloSaldoArray : ResponseContract
     {
         [DataMember]

@@ -275,15 +275,15 @@ namespace PSIGContracts.Tests
             var rango = Wire.RoundTrip(new DatoStockFisicoRango { Articulo = "A-100", Desde = Fecha.AddDays(-30), Hasta = Fecha });
             var porArticulo = Wire.RoundTrip(new DatoStockFisicoArticulo { Deposito = "CENTRAL", Fecha = Fecha });
             var alternativo = Wire.RoundTrip(new DatoStockFisicoAlternativo { ArticuloAlternativo = "A-100B", Fecha = Fecha });
-            var lista = Wire.RoundTrip(new DatoStockFisicoListaArticulo { Articulos = articulos, Deposito = "CENTRAL", Fecha = Fecha });
+            var lista = Wire.RoundTrip(new DatoStockFisicoListaArticulo { Articulos = articulos, Deposito = "CENTRAL", Fecha = Fecha }, out var listaXml);
             var depositos = Wire.RoundTrip(new DatoStockFisicoDepositoListaArticulo
             {
                 Articulos = articulos,
                 Depositos = new List<ListaDepositos> { new ListaDepositos { Nombre = "CENTRAL" }, new ListaDepositos { Nombre = "NORTE" } },
                 Fecha = Fecha
             });
-            var valorado = Wire.RoundTrip(new DatoStockValorado { Articulo = "A-100", Contabilidad = "FISCAL", Fecha = Fecha });
-            var valoradoRango = Wire.RoundTrip(new DatoStockValoradoRango { Contabilidad = "FISCAL", Desde = Fecha.AddDays(-30), Hasta = Fecha });
+            var valorado = Wire.RoundTrip(new DatoStockValorado { Articulo = "A-100", Contabilidad = "FISCAL", Fecha = Fecha }, out var valoradoXml);
+            var valoradoRango = Wire.RoundTrip(new DatoStockValoradoRango { Contabilidad = "FISCAL", Desde = Fecha.AddDays(-30), Hasta = Fecha }, out var valoradoRangoXml);
             var partidas = Wire.RoundTrip(new DatosPartida
             {
                 Estado = "D",
@@ -314,6 +314,10 @@ namespace PSIGContracts.Tests
             Assert.Equal(new[] { "CENTRAL", "NORTE" }, depositos.Depositos.Select(d => d.Nombre));
             Assert.Equal("FISCAL", valorado.Contabilidad);
             Assert.Equal(Fecha, valoradoRango.Hasta);
+            foreach (var xml in new[] { listaXml, valoradoXml, valoradoRangoXml })
+            {
+                Assert.All(xml.Elements(), e => Assert.Equal(xml.Name.Namespace, e.Name.Namespace));
+            }
             Assert.Equal(new[] { "L1", "L2" }, partidas.Partidas);
             Assert.Equal(new[] { "Articulo", "Articulo" }, Wire.Names(Wire.Child(partidasXml, "Articulos")));
             Assert.Equal(new[] { "Deposito" }, Wire.Names(Wire.Child(partidasXml, "Depositos")));
@@ -368,7 +372,7 @@ namespace PSIGContracts.Tests
             {
                 ResponseCode = 2,
                 ResponseValue = new List<DepositoArticuloSaldo> { new DepositoArticuloSaldo { Deposito = "CENTRAL", Articulo = "A-100", Saldo = 12 }, new DepositoArticuloSaldo { Deposito = "CENTRAL", Articulo = "A-200", Saldo = 4 } }
-            });
+            }, out var articulosXml);
             var entidad = Wire.RoundTrip(new ResponseDatoEntidad { ResponseType = "DatoCodigo", ResponseValue = "<DatoCodigo/>" });
             var variables = Wire.RoundTrip(new ResponseListaVariable
             {
@@ -386,6 +390,7 @@ namespace PSIGContracts.Tests
             Assert.Equal(Fecha, depositos.ResponseValue[1].FechaUltMov);
             Assert.Equal(2, articulos.ResponseCode);
             Assert.Equal(new[] { 12.0, 4.0 }, articulos.ResponseValue.Select(a => a.Saldo));
+            Assert.All(articulosXml.Elements(), e => Assert.Equal(articulosXml.Name.Namespace, e.Name.Namespace));
             Assert.Equal("<DatoCodigo/>", entidad.ResponseValue);
             Assert.Equal(new[] { "E1", "2" }, variables.ResponseValue.Select(v => v.Valor));
             Assert.Equal(archivo, media.Archivo);
